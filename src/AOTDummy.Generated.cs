@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 	/// with them.
 	/// </summary>
 	[Preserve]
-	public class AotStubs {
+	public partial class AotStubs {
 		/// <summary>
 		/// Stub names join the declaring type's namespace path, its type name and the operator's
 		/// metadata name with underscores.

@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// in the build even though nothing here calls them.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		// TMPro.TMP_SelectionCaret
 	[Preserve]

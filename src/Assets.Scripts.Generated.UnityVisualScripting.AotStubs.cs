@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// none of them does any useful work with its values.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The method name identifies the member a graph uses (BoxCollider ==), but the operator is
