@@ -223,6 +223,7 @@ staticfunctioninvoker.Invoke(null);
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Vector3_op_UnaryNegation()
 {
+ var _ = -default(global::UnityEngine.Vector3);
 // Negation has one operand, so its invoker takes one argument type and one result type. For
 // example, -(1, -2, 3) is (-1, 2, -3).
 global::Unity.VisualScripting.StaticFunctionInvoker<global::UnityEngine.Vector3, global::UnityEngine.Vector3> staticfunctioninvoker = new global::Unity.VisualScripting.StaticFunctionInvoker<global::UnityEngine.Vector3, global::UnityEngine.Vector3>(default(global::System.Reflection.MethodInfo));
@@ -352,6 +353,7 @@ staticfunctioninvoker.Invoke(null);
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Vector2_op_UnaryNegation()
 {
+ var _ = -default(global::UnityEngine.Vector2);
 // Negation again has one operand. For example, -(2, -3) is (-2, 3).
 global::Unity.VisualScripting.StaticFunctionInvoker<global::UnityEngine.Vector2, global::UnityEngine.Vector2> staticfunctioninvoker = new global::Unity.VisualScripting.StaticFunctionInvoker<global::UnityEngine.Vector2, global::UnityEngine.Vector2>(default(global::System.Reflection.MethodInfo));
 staticfunctioninvoker.Invoke(null, default(global::UnityEngine.Vector2));
@@ -442,6 +444,7 @@ staticfunctioninvoker.Invoke(null);
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Vector4_op_UnaryNegation()
 {
+ var _ = -default(global::UnityEngine.Vector4);
 // Negation flips w as well: -(1, 2, 3, 1) is (-1, -2, -3, -1).
 global::Unity.VisualScripting.StaticFunctionInvoker<global::UnityEngine.Vector4, global::UnityEngine.Vector4> staticfunctioninvoker = new global::Unity.VisualScripting.StaticFunctionInvoker<global::UnityEngine.Vector4, global::UnityEngine.Vector4>(default(global::System.Reflection.MethodInfo));
 staticfunctioninvoker.Invoke(null, default(global::UnityEngine.Vector4));

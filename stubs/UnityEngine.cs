@@ -47,6 +47,7 @@ namespace UnityEngine
 	{
 		public static Vector2 operator +(Vector2 a, Vector2 b) => default;
 		public static Vector2 operator -(Vector2 a, Vector2 b) => default;
+		public static Vector2 operator -(Vector2 a) => default;
 		public static Vector2 operator *(Vector2 a, Vector2 b) => default;
 		public static Vector2 operator /(Vector2 a, Vector2 b) => default;
 		public static Vector2 operator *(Vector2 a, float d) => default;
@@ -62,6 +63,7 @@ namespace UnityEngine
 	{
 		public static Vector3 operator +(Vector3 a, Vector3 b) => default;
 		public static Vector3 operator -(Vector3 a, Vector3 b) => default;
+		public static Vector3 operator -(Vector3 a) => default;
 		public static Vector3 operator *(Vector3 a, float d) => default;
 		public static Vector3 operator *(float d, Vector3 a) => default;
 		public static Vector3 operator /(Vector3 a, float d) => default;
@@ -73,6 +75,7 @@ namespace UnityEngine
 	{
 		public static Vector4 operator +(Vector4 a, Vector4 b) => default;
 		public static Vector4 operator -(Vector4 a, Vector4 b) => default;
+		public static Vector4 operator -(Vector4 a) => default;
 		public static Vector4 operator *(Vector4 a, float d) => default;
 		public static Vector4 operator *(float d, Vector4 a) => default;
 		public static Vector4 operator /(Vector4 a, float d) => default;

@@ -60,10 +60,6 @@ namespace Tests
 			{
 				Match name = ValueTypeName.Match(stub.Name);
 				string type = "UnityEngine." + name.Groups[1].Value.Replace('_', '.');
-				if (name.Groups[2].Value == "op_UnaryNegation")
-				{
-					return $" => {Invoker}`2<{type},{type}>";
-				}
 				// The invoker's type arguments follow the called operator's signature; the name gives its type and operator.
 				Match call = Regex.Match(stub.Calls.FirstOrDefault() ?? "", @"^(\S+) \S+::\w+\((.*)\)$");
 				string parameters = call.Groups[2].Value;
