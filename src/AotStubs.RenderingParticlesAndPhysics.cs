@@ -17,29 +17,28 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Equality()
         {
             // method: op_Equality, declaringType: UnityEngine.Networking.PlayerConnection.PlayerConnection, returnType: System.Boolean
-            UnityEngine.Object o1 = default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
             // default(UnityEngine.Object) is null, so both operands are null. The expression only
             // has to reference the operator. The values it gets are never read.
-            UnityEngine.Object o2 = default(UnityEngine.Object);
-            bool o3;
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // Both operands are typed as UnityEngine.Object, so this binds to the equality
             // operator declared on UnityEngine.Object, not to one on PlayerConnection. The result
-            // goes into o3 and is discarded. The assignment only keeps the operator reachable to
-            // the linker.
-            o3 = (o1 == o2);
+            // is discarded. The assignment only keeps the operator reachable to the linker.
+            result = (left == right);
             // Closing StaticFunctionInvoker over <UnityEngine.Object, UnityEngine.Object, bool>
             // makes the AOT compiler emit native code for that generic instantiation. The closed
             // type can't be created from reflection at run time in an AOT build. The MethodInfo
             // passed in is the default value, so this line exists for its type arguments, not for
             // the invoker it builds.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             // This calls the Invoke overload that takes a target plus two arguments, so that
             // overload is compiled for this instantiation. The null target matches a static
             // operator.
-            fn0.Invoke(null, o1, o2);
+            invoker.Invoke(null, left, right);
             // This calls the Invoke overload with only a target, so it is compiled too. Removing
             // either call can leave one path without AOT code.
-            fn0.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -50,17 +49,17 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Inequality()
         {
             // method: op_Inequality, declaringType: UnityEngine.Networking.PlayerConnection.PlayerConnection, returnType: System.Boolean
-            UnityEngine.Object o4 = default(UnityEngine.Object);
-            UnityEngine.Object o5 = default(UnityEngine.Object);
-            bool o6;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This binds to the inequality operator of UnityEngine.Object, since both locals are
             // declared as that base type.
-            o6 = (o4 != o5);
+            result = (left != right);
             // The type arguments match the equality stub above. This line repeats the
             // instantiation so the inequality stub can stand alone if the other one is deleted.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn1.Invoke(null, o4, o5);
-            fn1.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -71,20 +70,19 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rendering_GraphicsSettings_op_Implicit()
         {
             // method: op_Implicit, declaringType: UnityEngine.Rendering.GraphicsSettings, returnType: System.Boolean
-            UnityEngine.Object o7 = default(UnityEngine.Object);
-            bool o8;
-            // The outer (bool) cast picks the conversion operator declared on UnityEngine.Object.
-            // The inner cast changes nothing, because o7 already has that type. The operand is
-            // null, so the resolved operator is the only thing that matters here.
-            o8 = (bool)((UnityEngine.Object)o7);
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result;
+            // The (bool) cast picks the conversion operator declared on UnityEngine.Object. The
+            // operand is null, so the resolved operator is the only thing that matters here.
+            result = (bool)value;
             // The instantiation has one argument type and a bool result. This is a different
             // closed generic from the two-argument one, so it needs its own reference.
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            // The null target is for a static conversion, and o7 is its single argument.
-            fn2.Invoke(null, o7);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            // The null target is for a static conversion, and value is its single argument.
+            invoker.Invoke(null, value);
             // This keeps the target-only Invoke overload compiled for this one-argument
             // instantiation as well.
-            fn2.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -95,30 +93,30 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rendering_GraphicsSettings_op_Equality()
         {
             // method: op_Equality, declaringType: UnityEngine.Rendering.GraphicsSettings, returnType: System.Boolean
-            UnityEngine.Object o9 = default(UnityEngine.Object);
-            UnityEngine.Object o10 = default(UnityEngine.Object);
-            bool o11;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // Because the operands are declared as UnityEngine.Object, this resolves to the same
             // base operator as the other equality stubs.
-            o11 = (o9 == o10);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn3.Invoke(null, o9, o10);
-            fn3.Invoke(null);
+            result = (left == right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Rendering_GraphicsSettings_op_Inequality()
         {
             // method: op_Inequality, declaringType: UnityEngine.Rendering.GraphicsSettings, returnType: System.Boolean
-            UnityEngine.Object o12 = default(UnityEngine.Object);
-            UnityEngine.Object o13 = default(UnityEngine.Object);
-            bool o14;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // Both operands are null here, so the expression is only there to reference the
             // operator.
-            o14 = (o12 != o13);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn4.Invoke(null, o12, o13);
-            fn4.Invoke(null);
+            result = (left != right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -128,14 +126,14 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rendering_RenderPipelineAsset_op_Implicit()
         {
             // method: op_Implicit, declaringType: UnityEngine.Rendering.RenderPipelineAsset, returnType: System.Boolean
-            UnityEngine.Object o15 = default(UnityEngine.Object);
-            bool o16;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result;
             // The explicit bool cast goes through UnityEngine.Object's conversion operator. It
             // does not go through any member of RenderPipelineAsset.
-            o16 = (bool)((UnityEngine.Object)o15);
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn5 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn5.Invoke(null, o15);
-            fn5.Invoke(null);
+            result = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -145,28 +143,28 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rendering_RenderPipelineAsset_op_Equality()
         {
             // method: op_Equality, declaringType: UnityEngine.Rendering.RenderPipelineAsset, returnType: System.Boolean
-            UnityEngine.Object o17 = default(UnityEngine.Object);
-            UnityEngine.Object o18 = default(UnityEngine.Object);
-            bool o19;
-            // The result in o19 is never read. Only the reference to the operator matters.
-            o19 = (o17 == o18);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn6.Invoke(null, o17, o18);
-            fn6.Invoke(null);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
+            // The result is never read. Only the reference to the operator matters.
+            result = (left == right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Rendering_RenderPipelineAsset_op_Inequality()
         {
             // method: op_Inequality, declaringType: UnityEngine.Rendering.RenderPipelineAsset, returnType: System.Boolean
-            UnityEngine.Object o20 = default(UnityEngine.Object);
-            UnityEngine.Object o21 = default(UnityEngine.Object);
-            bool o22;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // The != here binds to UnityEngine.Object's inequality operator.
-            o22 = (o20 != o21);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn7.Invoke(null, o20, o21);
-            fn7.Invoke(null);
+            result = (left != right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -176,42 +174,42 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rendering_RenderPipelineGlobalSettings_op_Implicit()
         {
             // method: op_Implicit, declaringType: UnityEngine.Rendering.RenderPipelineGlobalSettings, returnType: System.Boolean
-            UnityEngine.Object o23 = default(UnityEngine.Object);
-            bool o24;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result;
             // The operand is null. The cast still forces a reference to the bool conversion.
-            o24 = (bool)((UnityEngine.Object)o23);
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn8.Invoke(null, o23);
-            fn8.Invoke(null);
+            result = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Rendering_RenderPipelineGlobalSettings_op_Equality()
         {
             // method: op_Equality, declaringType: UnityEngine.Rendering.RenderPipelineGlobalSettings, returnType: System.Boolean
-            UnityEngine.Object o25 = default(UnityEngine.Object);
-            UnityEngine.Object o26 = default(UnityEngine.Object);
-            bool o27;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the equality reference for RenderPipelineGlobalSettings, bound through the
             // base type.
-            o27 = (o25 == o26);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn9.Invoke(null, o25, o26);
-            fn9.Invoke(null);
+            result = (left == right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Rendering_RenderPipelineGlobalSettings_op_Inequality()
         {
             // method: op_Inequality, declaringType: UnityEngine.Rendering.RenderPipelineGlobalSettings, returnType: System.Boolean
-            UnityEngine.Object o28 = default(UnityEngine.Object);
-            UnityEngine.Object o29 = default(UnityEngine.Object);
-            bool o30;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the inequality reference for RenderPipelineGlobalSettings.
-            o30 = (o28 != o29);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn10.Invoke(null, o28, o29);
-            fn10.Invoke(null);
+            result = (left != right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -221,41 +219,41 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rendering_SortingGroup_op_Implicit()
         {
             // method: op_Implicit, declaringType: UnityEngine.Rendering.SortingGroup, returnType: System.Boolean
-            UnityEngine.Object o31 = default(UnityEngine.Object);
-            bool o32;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result;
             // This is UnityEngine.Object's bool conversion, applied to a null operand.
-            o32 = (bool)((UnityEngine.Object)o31);
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn11 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn11.Invoke(null, o31);
-            fn11.Invoke(null);
+            result = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Rendering_SortingGroup_op_Equality()
         {
             // method: op_Equality, declaringType: UnityEngine.Rendering.SortingGroup, returnType: System.Boolean
-            UnityEngine.Object o33 = default(UnityEngine.Object);
-            UnityEngine.Object o34 = default(UnityEngine.Object);
-            bool o35;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // Equality for SortingGroup also resolves to the base operator.
-            o35 = (o33 == o34);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn12.Invoke(null, o33, o34);
-            fn12.Invoke(null);
+            result = (left == right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Rendering_SortingGroup_op_Inequality()
         {
             // method: op_Inequality, declaringType: UnityEngine.Rendering.SortingGroup, returnType: System.Boolean
-            UnityEngine.Object o36 = default(UnityEngine.Object);
-            UnityEngine.Object o37 = default(UnityEngine.Object);
-            bool o38;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // Inequality for SortingGroup also resolves to the base operator.
-            o38 = (o36 != o37);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn13.Invoke(null, o36, o37);
-            fn13.Invoke(null);
+            result = (left != right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -265,42 +263,42 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Playables_PlayableAsset_op_Implicit()
         {
             // method: op_Implicit, declaringType: UnityEngine.Playables.PlayableAsset, returnType: System.Boolean
-            UnityEngine.Object o39 = default(UnityEngine.Object);
-            bool o40;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result;
             // The conversion comes from UnityEngine.Object, so the same operator is pinned as in
             // the other truth-test stubs.
-            o40 = (bool)((UnityEngine.Object)o39);
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn14 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn14.Invoke(null, o39);
-            fn14.Invoke(null);
+            result = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Playables_PlayableAsset_op_Equality()
         {
             // method: op_Equality, declaringType: UnityEngine.Playables.PlayableAsset, returnType: System.Boolean
-            UnityEngine.Object o41 = default(UnityEngine.Object);
-            UnityEngine.Object o42 = default(UnityEngine.Object);
-            bool o43;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the equality reference for PlayableAsset.
-            o43 = (o41 == o42);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn15.Invoke(null, o41, o42);
-            fn15.Invoke(null);
+            result = (left == right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Playables_PlayableAsset_op_Inequality()
         {
             // method: op_Inequality, declaringType: UnityEngine.Playables.PlayableAsset, returnType: System.Boolean
-            UnityEngine.Object o44 = default(UnityEngine.Object);
-            UnityEngine.Object o45 = default(UnityEngine.Object);
-            bool o46;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the inequality reference for PlayableAsset.
-            o46 = (o44 != o45);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn16.Invoke(null, o44, o45);
-            fn16.Invoke(null);
+            result = (left != right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -311,41 +309,41 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Experimental_Rendering_RayTracingShader_op_Implicit()
         {
             // method: op_Implicit, declaringType: UnityEngine.Experimental.Rendering.RayTracingShader, returnType: System.Boolean
-            UnityEngine.Object o47 = default(UnityEngine.Object);
-            bool o48;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result;
             // This reaches the base bool conversion through the explicit cast.
-            o48 = (bool)((UnityEngine.Object)o47);
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn17 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn17.Invoke(null, o47);
-            fn17.Invoke(null);
+            result = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Experimental_Rendering_RayTracingShader_op_Equality()
         {
             // method: op_Equality, declaringType: UnityEngine.Experimental.Rendering.RayTracingShader, returnType: System.Boolean
-            UnityEngine.Object o49 = default(UnityEngine.Object);
-            UnityEngine.Object o50 = default(UnityEngine.Object);
-            bool o51;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the equality reference for RayTracingShader.
-            o51 = (o49 == o50);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn18.Invoke(null, o49, o50);
-            fn18.Invoke(null);
+            result = (left == right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Experimental_Rendering_RayTracingShader_op_Inequality()
         {
             // method: op_Inequality, declaringType: UnityEngine.Experimental.Rendering.RayTracingShader, returnType: System.Boolean
-            UnityEngine.Object o52 = default(UnityEngine.Object);
-            UnityEngine.Object o53 = default(UnityEngine.Object);
-            bool o54;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the inequality reference for RayTracingShader.
-            o54 = (o52 != o53);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn19.Invoke(null, o52, o53);
-            fn19.Invoke(null);
+            result = (left != right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -355,41 +353,41 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Playables_PlayableDirector_op_Implicit()
         {
             // method: op_Implicit, declaringType: UnityEngine.Playables.PlayableDirector, returnType: System.Boolean
-            UnityEngine.Object o55 = default(UnityEngine.Object);
-            bool o56;
-            // The result in o56 is discarded. The cast is only there to reference the operator.
-            o56 = (bool)((UnityEngine.Object)o55);
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn20 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn20.Invoke(null, o55);
-            fn20.Invoke(null);
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result;
+            // The result is discarded. The cast is only there to reference the operator.
+            result = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Playables_PlayableDirector_op_Equality()
         {
             // method: op_Equality, declaringType: UnityEngine.Playables.PlayableDirector, returnType: System.Boolean
-            UnityEngine.Object o57 = default(UnityEngine.Object);
-            UnityEngine.Object o58 = default(UnityEngine.Object);
-            bool o59;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the equality reference for PlayableDirector.
-            o59 = (o57 == o58);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn21.Invoke(null, o57, o58);
-            fn21.Invoke(null);
+            result = (left == right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Playables_PlayableDirector_op_Inequality()
         {
             // method: op_Inequality, declaringType: UnityEngine.Playables.PlayableDirector, returnType: System.Boolean
-            UnityEngine.Object o60 = default(UnityEngine.Object);
-            UnityEngine.Object o61 = default(UnityEngine.Object);
-            bool o62;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the inequality reference for PlayableDirector.
-            o62 = (o60 != o61);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn22.Invoke(null, o60, o61);
-            fn22.Invoke(null);
+            result = (left != right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -399,41 +397,41 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_GUISkin_op_Implicit()
         {
             // method: op_Implicit, declaringType: UnityEngine.GUISkin, returnType: System.Boolean
-            UnityEngine.Object o63 = default(UnityEngine.Object);
-            bool o64;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result;
             // The explicit cast binds to UnityEngine.Object's conversion.
-            o64 = (bool)((UnityEngine.Object)o63);
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn23 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn23.Invoke(null, o63);
-            fn23.Invoke(null);
+            result = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_GUISkin_op_Equality()
         {
             // method: op_Equality, declaringType: UnityEngine.GUISkin, returnType: System.Boolean
-            UnityEngine.Object o65 = default(UnityEngine.Object);
-            UnityEngine.Object o66 = default(UnityEngine.Object);
-            bool o67;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the equality reference for GUISkin.
-            o67 = (o65 == o66);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn24.Invoke(null, o65, o66);
-            fn24.Invoke(null);
+            result = (left == right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_GUISkin_op_Inequality()
         {
             // method: op_Inequality, declaringType: UnityEngine.GUISkin, returnType: System.Boolean
-            UnityEngine.Object o68 = default(UnityEngine.Object);
-            UnityEngine.Object o69 = default(UnityEngine.Object);
-            bool o70;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the inequality reference for GUISkin.
-            o70 = (o68 != o69);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn25.Invoke(null, o68, o69);
-            fn25.Invoke(null);
+            result = (left != right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -443,41 +441,41 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ParticleSystem_op_Implicit()
         {
             // method: op_Implicit, declaringType: UnityEngine.ParticleSystem, returnType: System.Boolean
-            UnityEngine.Object o71 = default(UnityEngine.Object);
-            bool o72;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result;
             // This is the base bool conversion with a null operand.
-            o72 = (bool)((UnityEngine.Object)o71);
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn26 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn26.Invoke(null, o71);
-            fn26.Invoke(null);
+            result = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_ParticleSystem_op_Equality()
         {
             // method: op_Equality, declaringType: UnityEngine.ParticleSystem, returnType: System.Boolean
-            UnityEngine.Object o73 = default(UnityEngine.Object);
-            UnityEngine.Object o74 = default(UnityEngine.Object);
-            bool o75;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the equality reference for ParticleSystem.
-            o75 = (o73 == o74);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn27.Invoke(null, o73, o74);
-            fn27.Invoke(null);
+            result = (left == right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_ParticleSystem_op_Inequality()
         {
             // method: op_Inequality, declaringType: UnityEngine.ParticleSystem, returnType: System.Boolean
-            UnityEngine.Object o76 = default(UnityEngine.Object);
-            UnityEngine.Object o77 = default(UnityEngine.Object);
-            bool o78;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the inequality reference for ParticleSystem.
-            o78 = (o76 != o77);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn28.Invoke(null, o76, o77);
-            fn28.Invoke(null);
+            result = (left != right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -487,41 +485,41 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ParticleSystemRenderer_op_Implicit()
         {
             // method: op_Implicit, declaringType: UnityEngine.ParticleSystemRenderer, returnType: System.Boolean
-            UnityEngine.Object o79 = default(UnityEngine.Object);
-            bool o80;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result;
             // This is the same base conversion as the ParticleSystem stub.
-            o80 = (bool)((UnityEngine.Object)o79);
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn29 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn29.Invoke(null, o79);
-            fn29.Invoke(null);
+            result = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_ParticleSystemRenderer_op_Equality()
         {
             // method: op_Equality, declaringType: UnityEngine.ParticleSystemRenderer, returnType: System.Boolean
-            UnityEngine.Object o81 = default(UnityEngine.Object);
-            UnityEngine.Object o82 = default(UnityEngine.Object);
-            bool o83;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the equality reference for ParticleSystemRenderer.
-            o83 = (o81 == o82);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn30.Invoke(null, o81, o82);
-            fn30.Invoke(null);
+            result = (left == right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_ParticleSystemRenderer_op_Inequality()
         {
             // method: op_Inequality, declaringType: UnityEngine.ParticleSystemRenderer, returnType: System.Boolean
-            UnityEngine.Object o84 = default(UnityEngine.Object);
-            UnityEngine.Object o85 = default(UnityEngine.Object);
-            bool o86;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the inequality reference for ParticleSystemRenderer.
-            o86 = (o84 != o85);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn31.Invoke(null, o84, o85);
-            fn31.Invoke(null);
+            result = (left != right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -531,41 +529,41 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ParticleSystemForceField_op_Implicit()
         {
             // method: op_Implicit, declaringType: UnityEngine.ParticleSystemForceField, returnType: System.Boolean
-            UnityEngine.Object o87 = default(UnityEngine.Object);
-            bool o88;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result;
             // This references the bool conversion through UnityEngine.Object.
-            o88 = (bool)((UnityEngine.Object)o87);
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn32.Invoke(null, o87);
-            fn32.Invoke(null);
+            result = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_ParticleSystemForceField_op_Equality()
         {
             // method: op_Equality, declaringType: UnityEngine.ParticleSystemForceField, returnType: System.Boolean
-            UnityEngine.Object o89 = default(UnityEngine.Object);
-            UnityEngine.Object o90 = default(UnityEngine.Object);
-            bool o91;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the equality reference for ParticleSystemForceField.
-            o91 = (o89 == o90);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn33.Invoke(null, o89, o90);
-            fn33.Invoke(null);
+            result = (left == right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_ParticleSystemForceField_op_Inequality()
         {
             // method: op_Inequality, declaringType: UnityEngine.ParticleSystemForceField, returnType: System.Boolean
-            UnityEngine.Object o92 = default(UnityEngine.Object);
-            UnityEngine.Object o93 = default(UnityEngine.Object);
-            bool o94;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the inequality reference for ParticleSystemForceField.
-            o94 = (o92 != o93);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn34.Invoke(null, o92, o93);
-            fn34.Invoke(null);
+            result = (left != right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -575,41 +573,41 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ArticulationBody_op_Implicit()
         {
             // method: op_Implicit, declaringType: UnityEngine.ArticulationBody, returnType: System.Boolean
-            UnityEngine.Object o95 = default(UnityEngine.Object);
-            bool o96;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result;
             // The bool cast binds to the base operator.
-            o96 = (bool)((UnityEngine.Object)o95);
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn35 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn35.Invoke(null, o95);
-            fn35.Invoke(null);
+            result = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_ArticulationBody_op_Equality()
         {
             // method: op_Equality, declaringType: UnityEngine.ArticulationBody, returnType: System.Boolean
-            UnityEngine.Object o97 = default(UnityEngine.Object);
-            UnityEngine.Object o98 = default(UnityEngine.Object);
-            bool o99;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the equality reference for ArticulationBody.
-            o99 = (o97 == o98);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn36.Invoke(null, o97, o98);
-            fn36.Invoke(null);
+            result = (left == right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_ArticulationBody_op_Inequality()
         {
             // method: op_Inequality, declaringType: UnityEngine.ArticulationBody, returnType: System.Boolean
-            UnityEngine.Object o100 = default(UnityEngine.Object);
-            UnityEngine.Object o101 = default(UnityEngine.Object);
-            bool o102;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the inequality reference for ArticulationBody.
-            o102 = (o100 != o101);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn37.Invoke(null, o100, o101);
-            fn37.Invoke(null);
+            result = (left != right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -620,41 +618,41 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PhysicMaterial_op_Implicit()
         {
             // method: op_Implicit, declaringType: UnityEngine.PhysicMaterial, returnType: System.Boolean
-            UnityEngine.Object o103 = default(UnityEngine.Object);
-            bool o104;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result;
             // This is the base bool conversion with a null operand.
-            o104 = (bool)((UnityEngine.Object)o103);
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn38 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn38.Invoke(null, o103);
-            fn38.Invoke(null);
+            result = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_PhysicMaterial_op_Equality()
         {
             // method: op_Equality, declaringType: UnityEngine.PhysicMaterial, returnType: System.Boolean
-            UnityEngine.Object o105 = default(UnityEngine.Object);
-            UnityEngine.Object o106 = default(UnityEngine.Object);
-            bool o107;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the equality reference for PhysicMaterial.
-            o107 = (o105 == o106);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn39.Invoke(null, o105, o106);
-            fn39.Invoke(null);
+            result = (left == right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_PhysicMaterial_op_Inequality()
         {
             // method: op_Inequality, declaringType: UnityEngine.PhysicMaterial, returnType: System.Boolean
-            UnityEngine.Object o108 = default(UnityEngine.Object);
-            UnityEngine.Object o109 = default(UnityEngine.Object);
-            bool o110;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the inequality reference for PhysicMaterial.
-            o110 = (o108 != o109);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn40.Invoke(null, o108, o109);
-            fn40.Invoke(null);
+            result = (left != right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -664,41 +662,41 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rigidbody_op_Implicit()
         {
             // method: op_Implicit, declaringType: UnityEngine.Rigidbody, returnType: System.Boolean
-            UnityEngine.Object o111 = default(UnityEngine.Object);
-            bool o112;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result;
             // This references UnityEngine.Object's conversion to bool.
-            o112 = (bool)((UnityEngine.Object)o111);
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn41 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn41.Invoke(null, o111);
-            fn41.Invoke(null);
+            result = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Rigidbody_op_Equality()
         {
             // method: op_Equality, declaringType: UnityEngine.Rigidbody, returnType: System.Boolean
-            UnityEngine.Object o113 = default(UnityEngine.Object);
-            UnityEngine.Object o114 = default(UnityEngine.Object);
-            bool o115;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the equality reference for Rigidbody.
-            o115 = (o113 == o114);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn42.Invoke(null, o113, o114);
-            fn42.Invoke(null);
+            result = (left == right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Rigidbody_op_Inequality()
         {
             // method: op_Inequality, declaringType: UnityEngine.Rigidbody, returnType: System.Boolean
-            UnityEngine.Object o116 = default(UnityEngine.Object);
-            UnityEngine.Object o117 = default(UnityEngine.Object);
-            bool o118;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the inequality reference for Rigidbody.
-            o118 = (o116 != o117);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn43.Invoke(null, o116, o117);
-            fn43.Invoke(null);
+            result = (left != right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -709,41 +707,41 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Collider_op_Implicit()
         {
             // method: op_Implicit, declaringType: UnityEngine.Collider, returnType: System.Boolean
-            UnityEngine.Object o119 = default(UnityEngine.Object);
-            bool o120;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result;
             // This is the base bool conversion.
-            o120 = (bool)((UnityEngine.Object)o119);
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn44 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn44.Invoke(null, o119);
-            fn44.Invoke(null);
+            result = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Collider_op_Equality()
         {
             // method: op_Equality, declaringType: UnityEngine.Collider, returnType: System.Boolean
-            UnityEngine.Object o121 = default(UnityEngine.Object);
-            UnityEngine.Object o122 = default(UnityEngine.Object);
-            bool o123;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the equality reference for Collider.
-            o123 = (o121 == o122);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn45.Invoke(null, o121, o122);
-            fn45.Invoke(null);
+            result = (left == right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Collider_op_Inequality()
         {
             // method: op_Inequality, declaringType: UnityEngine.Collider, returnType: System.Boolean
-            UnityEngine.Object o124 = default(UnityEngine.Object);
-            UnityEngine.Object o125 = default(UnityEngine.Object);
-            bool o126;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the inequality reference for Collider.
-            o126 = (o124 != o125);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn46.Invoke(null, o124, o125);
-            fn46.Invoke(null);
+            result = (left != right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -753,41 +751,41 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CharacterController_op_Implicit()
         {
             // method: op_Implicit, declaringType: UnityEngine.CharacterController, returnType: System.Boolean
-            UnityEngine.Object o127 = default(UnityEngine.Object);
-            bool o128;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result;
             // This is the bool conversion through the base type.
-            o128 = (bool)((UnityEngine.Object)o127);
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn47 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn47.Invoke(null, o127);
-            fn47.Invoke(null);
+            result = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CharacterController_op_Equality()
         {
             // method: op_Equality, declaringType: UnityEngine.CharacterController, returnType: System.Boolean
-            UnityEngine.Object o129 = default(UnityEngine.Object);
-            UnityEngine.Object o130 = default(UnityEngine.Object);
-            bool o131;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the equality reference for CharacterController.
-            o131 = (o129 == o130);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn48.Invoke(null, o129, o130);
-            fn48.Invoke(null);
+            result = (left == right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CharacterController_op_Inequality()
         {
             // method: op_Inequality, declaringType: UnityEngine.CharacterController, returnType: System.Boolean
-            UnityEngine.Object o132 = default(UnityEngine.Object);
-            UnityEngine.Object o133 = default(UnityEngine.Object);
-            bool o134;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the inequality reference for CharacterController.
-            o134 = (o132 != o133);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn49.Invoke(null, o132, o133);
-            fn49.Invoke(null);
+            result = (left != right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -797,41 +795,41 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_MeshCollider_op_Implicit()
         {
             // method: op_Implicit, declaringType: UnityEngine.MeshCollider, returnType: System.Boolean
-            UnityEngine.Object o135 = default(UnityEngine.Object);
-            bool o136;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result;
             // This is the base conversion with a null operand.
-            o136 = (bool)((UnityEngine.Object)o135);
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn50 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn50.Invoke(null, o135);
-            fn50.Invoke(null);
+            result = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_MeshCollider_op_Equality()
         {
             // method: op_Equality, declaringType: UnityEngine.MeshCollider, returnType: System.Boolean
-            UnityEngine.Object o137 = default(UnityEngine.Object);
-            UnityEngine.Object o138 = default(UnityEngine.Object);
-            bool o139;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the equality reference for MeshCollider.
-            o139 = (o137 == o138);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn51.Invoke(null, o137, o138);
-            fn51.Invoke(null);
+            result = (left == right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_MeshCollider_op_Inequality()
         {
             // method: op_Inequality, declaringType: UnityEngine.MeshCollider, returnType: System.Boolean
-            UnityEngine.Object o140 = default(UnityEngine.Object);
-            UnityEngine.Object o141 = default(UnityEngine.Object);
-            bool o142;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the inequality reference for MeshCollider.
-            o142 = (o140 != o141);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn52 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn52.Invoke(null, o140, o141);
-            fn52.Invoke(null);
+            result = (left != right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -841,41 +839,41 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CapsuleCollider_op_Implicit()
         {
             // method: op_Implicit, declaringType: UnityEngine.CapsuleCollider, returnType: System.Boolean
-            UnityEngine.Object o143 = default(UnityEngine.Object);
-            bool o144;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result;
             // This is the bool conversion through UnityEngine.Object.
-            o144 = (bool)((UnityEngine.Object)o143);
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn53 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn53.Invoke(null, o143);
-            fn53.Invoke(null);
+            result = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CapsuleCollider_op_Equality()
         {
             // method: op_Equality, declaringType: UnityEngine.CapsuleCollider, returnType: System.Boolean
-            UnityEngine.Object o145 = default(UnityEngine.Object);
-            UnityEngine.Object o146 = default(UnityEngine.Object);
-            bool o147;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the equality reference for CapsuleCollider.
-            o147 = (o145 == o146);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn54.Invoke(null, o145, o146);
-            fn54.Invoke(null);
+            result = (left == right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CapsuleCollider_op_Inequality()
         {
             // method: op_Inequality, declaringType: UnityEngine.CapsuleCollider, returnType: System.Boolean
-            UnityEngine.Object o148 = default(UnityEngine.Object);
-            UnityEngine.Object o149 = default(UnityEngine.Object);
-            bool o150;
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            bool result;
             // This is the inequality reference for CapsuleCollider.
-            o150 = (o148 != o149);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fn55 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn55.Invoke(null, o148, o149);
-            fn55.Invoke(null);
+            result = (left != right);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -886,15 +884,15 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_BoxCollider_op_Implicit()
         {
             // method: op_Implicit, declaringType: UnityEngine.BoxCollider, returnType: System.Boolean
-            UnityEngine.Object o151 = default(UnityEngine.Object);
-            bool o152;
-            // This is the base bool conversion. The result in o152 is discarded.
-            o152 = (bool)((UnityEngine.Object)o151);
-            StaticFunctionInvoker<UnityEngine.Object, bool> fn56 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            fn56.Invoke(null, o151);
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result;
+            // This is the base bool conversion. The result is discarded.
+            result = (bool)value;
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
             // The target-only Invoke keeps the one-argument instantiation's second overload
             // compiled.
-            fn56.Invoke(null);
+            invoker.Invoke(null);
         }
     }
 }
