@@ -34,12 +34,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // Vector4 and float each need their own instantiation. Reflection cannot create one at
             // runtime on such builds. The MethodInfo passed is the default, since only the type
             // matters to the compiler.
-            var invoker0 = new StaticFunctionInvoker<Vector4, float, Vector4>(default(MethodInfo));
+            var invoker = new StaticFunctionInvoker<Vector4, float, Vector4>(default(MethodInfo));
             // Two Invoke call shapes are referenced, one with explicit arguments and one without.
             // The body is never meant to run, so both shapes are written only so that each gets
             // compiled for this closed type.
-            invoker0.Invoke(null, arg0, arg1);
-            invoker0.Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -50,9 +50,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Vector4 equality is approximate: vectors whose difference is within a small
             // tolerance compare equal, so exact float comparison is not what graphs receive here.
             bool arg0Bool = arg0 == arg1;
-            var invoker1 = new StaticFunctionInvoker<Vector4, Vector4, bool>(default(MethodInfo));
-            invoker1.Invoke(null, arg0, arg1);
-            invoker1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Vector4, Vector4, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -63,9 +63,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Inequality is the negation of the approximate equality above, so two nearly
             // identical vectors are not unequal.
             bool arg0Bool = arg0 != arg1;
-            var invoker2 = new StaticFunctionInvoker<Vector4, Vector4, bool>(default(MethodInfo));
-            invoker2.Invoke(null, arg0, arg1);
-            invoker2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Vector4, Vector4, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -75,9 +75,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Converting Vector3 to Vector4 keeps x, y and z and sets w to 0, so (1, 2, 3) becomes
             // (1, 2, 3, 0).
             Vector4 arg0Vector4 = arg0;
-            var invoker3 = new StaticFunctionInvoker<Vector3, Vector4>(default(MethodInfo));
-            invoker3.Invoke(null, arg0);
-            invoker3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Vector3, Vector4>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -88,9 +88,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Vector4 arg0 = default(Vector4);
             // Converting Vector4 to Vector3 drops w, so (1, 2, 3, 4) becomes (1, 2, 3).
             Vector3 arg0Vector3 = arg0;
-            var invoker4 = new StaticFunctionInvoker<Vector4, Vector3>(default(MethodInfo));
-            invoker4.Invoke(null, arg0);
-            invoker4.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Vector4, Vector3>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -99,9 +99,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Vector2 arg0 = default(Vector2);
             // Converting Vector2 to Vector4 fills z and w with 0, so (1, 2) becomes (1, 2, 0, 0).
             Vector4 arg0Vector4 = arg0;
-            var invoker5 = new StaticFunctionInvoker<Vector2, Vector4>(default(MethodInfo));
-            invoker5.Invoke(null, arg0);
-            invoker5.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Vector2, Vector4>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -119,9 +119,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Behaviour. They must match the declared parameter types of the operator that graphs
             // call. A stub typed on the derived class would produce a different closed generic
             // that the invoker never asks for.
-            var invoker6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker6.Invoke(null, arg0);
-            invoker6.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -133,9 +133,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // from plain reference comparison, so these operators must stay reachable for graphs
             // to get the engine's semantics.
             bool arg0Bool = arg0 == arg1;
-            var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker7.Invoke(null, arg0, arg1);
-            invoker7.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -144,9 +144,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 != arg1;
-            var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker8.Invoke(null, arg0, arg1);
-            invoker8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -154,9 +154,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool arg0Bool = arg0;
-            var invoker9 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker9.Invoke(null, arg0);
-            invoker9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -165,9 +165,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 == arg1;
-            var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker10.Invoke(null, arg0, arg1);
-            invoker10.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -176,9 +176,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 != arg1;
-            var invoker11 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker11.Invoke(null, arg0, arg1);
-            invoker11.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -189,9 +189,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // GameObject also relies on the UnityEngine.Object conversion, so this closed invoker
             // type is identical to the ones in the neighbouring stubs. The stub is kept per type
             // so that each graph-visible member has a matching entry.
-            var invoker12 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker12.Invoke(null, arg0);
-            invoker12.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -200,9 +200,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 == arg1;
-            var invoker13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker13.Invoke(null, arg0, arg1);
-            invoker13.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -211,9 +211,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 != arg1;
-            var invoker14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker14.Invoke(null, arg0, arg1);
-            invoker14.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -225,9 +225,9 @@ namespace Unity.VisualScripting.Generated.Aot
             int arg0Int = arg0;
             // LayerMask is a value type, so this conversion needs its own generic instantiation
             // separate from the int-to-LayerMask direction below.
-            var invoker15 = new StaticFunctionInvoker<LayerMask, int>(default(MethodInfo));
-            invoker15.Invoke(null, arg0);
-            invoker15.Invoke(null);
+            var invoker = new StaticFunctionInvoker<LayerMask, int>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -238,9 +238,9 @@ namespace Unity.VisualScripting.Generated.Aot
             LayerMask arg0LayerMask = arg0;
             // This direction is a distinct closed generic from the one above, so both must be
             // named to be compiled.
-            var invoker16 = new StaticFunctionInvoker<int, LayerMask>(default(MethodInfo));
-            invoker16.Invoke(null, arg0);
-            invoker16.Invoke(null);
+            var invoker = new StaticFunctionInvoker<int, LayerMask>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -248,9 +248,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool arg0Bool = arg0;
-            var invoker17 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker17.Invoke(null, arg0);
-            invoker17.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -259,9 +259,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 == arg1;
-            var invoker18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker18.Invoke(null, arg0, arg1);
-            invoker18.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -270,9 +270,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 != arg1;
-            var invoker19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker19.Invoke(null, arg0, arg1);
-            invoker19.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -280,9 +280,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool arg0Bool = arg0;
-            var invoker20 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker20.Invoke(null, arg0);
-            invoker20.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -291,9 +291,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 == arg1;
-            var invoker21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker21.Invoke(null, arg0, arg1);
-            invoker21.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -302,9 +302,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 != arg1;
-            var invoker22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker22.Invoke(null, arg0, arg1);
-            invoker22.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -312,9 +312,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool arg0Bool = arg0;
-            var invoker23 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker23.Invoke(null, arg0);
-            invoker23.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -323,9 +323,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 == arg1;
-            var invoker24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker24.Invoke(null, arg0, arg1);
-            invoker24.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -334,9 +334,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 != arg1;
-            var invoker25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker25.Invoke(null, arg0, arg1);
-            invoker25.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -344,9 +344,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool arg0Bool = arg0;
-            var invoker26 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker26.Invoke(null, arg0);
-            invoker26.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -355,9 +355,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 == arg1;
-            var invoker27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker27.Invoke(null, arg0, arg1);
-            invoker27.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -366,9 +366,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 != arg1;
-            var invoker28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker28.Invoke(null, arg0, arg1);
-            invoker28.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -376,9 +376,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool arg0Bool = arg0;
-            var invoker29 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker29.Invoke(null, arg0);
-            invoker29.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -387,9 +387,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 == arg1;
-            var invoker30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker30.Invoke(null, arg0, arg1);
-            invoker30.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -398,9 +398,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 != arg1;
-            var invoker31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker31.Invoke(null, arg0, arg1);
-            invoker31.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -408,9 +408,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool arg0Bool = arg0;
-            var invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker32.Invoke(null, arg0);
-            invoker32.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -419,9 +419,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 == arg1;
-            var invoker33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker33.Invoke(null, arg0, arg1);
-            invoker33.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -430,9 +430,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 != arg1;
-            var invoker34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker34.Invoke(null, arg0, arg1);
-            invoker34.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -440,9 +440,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool arg0Bool = arg0;
-            var invoker35 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker35.Invoke(null, arg0);
-            invoker35.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -451,9 +451,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 == arg1;
-            var invoker36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker36.Invoke(null, arg0, arg1);
-            invoker36.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -462,9 +462,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 != arg1;
-            var invoker37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker37.Invoke(null, arg0, arg1);
-            invoker37.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -472,9 +472,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool arg0Bool = arg0;
-            var invoker38 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker38.Invoke(null, arg0);
-            invoker38.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -483,9 +483,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 == arg1;
-            var invoker39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker39.Invoke(null, arg0, arg1);
-            invoker39.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -494,9 +494,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 != arg1;
-            var invoker40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker40.Invoke(null, arg0, arg1);
-            invoker40.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -504,9 +504,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool arg0Bool = arg0;
-            var invoker41 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker41.Invoke(null, arg0);
-            invoker41.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -515,9 +515,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 == arg1;
-            var invoker42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker42.Invoke(null, arg0, arg1);
-            invoker42.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -526,9 +526,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 != arg1;
-            var invoker43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker43.Invoke(null, arg0, arg1);
-            invoker43.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -536,9 +536,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool arg0Bool = arg0;
-            var invoker44 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker44.Invoke(null, arg0);
-            invoker44.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -547,9 +547,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 == arg1;
-            var invoker45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker45.Invoke(null, arg0, arg1);
-            invoker45.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -558,9 +558,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 != arg1;
-            var invoker46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker46.Invoke(null, arg0, arg1);
-            invoker46.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -571,9 +571,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // resolution lands on UnityEngine.Object, so the invoker arguments are Object and
             // bool.
             bool arg0Bool = arg0;
-            var invoker47 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker47.Invoke(null, arg0);
-            invoker47.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -582,9 +582,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 == arg1;
-            var invoker48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker48.Invoke(null, arg0, arg1);
-            invoker48.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -593,9 +593,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 != arg1;
-            var invoker49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker49.Invoke(null, arg0, arg1);
-            invoker49.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -603,9 +603,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             bool arg0Bool = arg0;
-            var invoker50 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker50.Invoke(null, arg0);
-            invoker50.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -614,9 +614,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 == arg1;
-            var invoker51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker51.Invoke(null, arg0, arg1);
-            invoker51.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -625,9 +625,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             bool arg0Bool = arg0 != arg1;
-            var invoker52 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            invoker52.Invoke(null, arg0, arg1);
-            invoker52.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -638,9 +638,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Scene is a struct with its own equality operators, so unlike the UnityEngine.Object
             // stubs its generic arguments name the Scene type itself.
             bool arg0Bool = arg0 == arg1;
-            var invoker53 = new StaticFunctionInvoker<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.Scene, bool>(default(MethodInfo));
-            invoker53.Invoke(null, arg0, arg1);
-            invoker53.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.Scene, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -651,9 +651,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Scene inequality is kept separately from equality because graphs resolve each
             // operator method on its own.
             bool arg0Bool = arg0 != arg1;
-            var invoker54 = new StaticFunctionInvoker<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.Scene, bool>(default(MethodInfo));
-            invoker54.Invoke(null, arg0, arg1);
-            invoker54.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.Scene, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -663,9 +663,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // As with the other object types, the conversion resolves to the UnityEngine.Object
             // operator, so the invoker uses Object and bool.
             bool arg0Bool = arg0;
-            var invoker55 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker55.Invoke(null, arg0);
-            invoker55.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
     }
 }
