@@ -11,24 +11,22 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// The local is typed as UnityEngine.Object because the conversion and comparison
 			// operators are declared there. LookAtConstraint and every other type in this class
 			// reach that same operator, so all the stub bodies are alike.
-			UnityEngine.Object obj = (UnityEngine.Object)null;
+			UnityEngine.Object obj = null;
 			// Applying the bool conversion directly makes op_Implicit a referenced method. The
 			// discard turns the expression into a statement, and its result is never used. With a
 			// null operand, Unity's conversion yields false.
 			_ = (bool)obj;
 			// Naming the generic closed over <UnityEngine.Object, bool> makes ahead-of-time
 			// compilation emit code for this exact instantiation. A closed generic type that no
-			// compiled code mentions cannot be created at runtime. The MethodInfo cast picks the
-			// constructor overload.
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			// The object[] cast fixes the type of the bare null so that overload resolution can
-			// bind it. This call also passes the typed argument, so the Invoke overload that takes
-			// typed arguments is kept.
-			staticFunctionInvoker.Invoke((object[])null, obj);
+			// compiled code mentions cannot be created at runtime.
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			// This call passes the typed argument, so the Invoke overload that takes typed
+			// arguments is kept.
+			staticFunctionInvoker.Invoke(null, obj);
 			// With the same first argument and no typed argument, this call binds to a different
 			// Invoke overload. Both calls are needed so that each overload is kept for this
 			// instantiation.
-			staticFunctionInvoker.Invoke((object[])null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -39,17 +37,17 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// Both operands are typed as UnityEngine.Object, so == binds to Unity's overloaded
 			// operator, which treats a destroyed object as equal to null. Typed as object, they
 			// would bind to plain reference equality, and the operator would not be referenced.
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			// With both operands null, the result is true. It is discarded either way.
 			_ = left == right;
 			// <UnityEngine.Object, UnityEngine.Object, bool> is a separate closed type from the
 			// one-argument invoker, so it needs its own reference.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// This call keeps the two-argument typed overload.
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			// This call keeps the array-only overload for the same instantiation.
-			staticFunctionInvoker.Invoke((object[])null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			// This call keeps the target-only overload for the same instantiation.
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -57,14 +55,14 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Animations_LookAtConstraint_op_Inequality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			// op_Inequality is a separate method from op_Equality, so referencing == alone would
 			// not keep it.
 			_ = left != right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -73,31 +71,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Animations_ParentConstraint_op_Implicit() {
-			UnityEngine.Object obj = (UnityEngine.Object)null;
+			UnityEngine.Object obj = null;
 			_ = (bool)obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, obj);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Animations_ParentConstraint_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left == right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Animations_ParentConstraint_op_Inequality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left != right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -105,31 +103,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AssetBundle_op_Implicit() {
-			UnityEngine.Object obj = (UnityEngine.Object)null;
+			UnityEngine.Object obj = null;
 			_ = (bool)obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, obj);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AssetBundle_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left == right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AssetBundle_op_Inequality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left != right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -137,31 +135,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AssetBundleManifest_op_Implicit() {
-			UnityEngine.Object obj = (UnityEngine.Object)null;
+			UnityEngine.Object obj = null;
 			_ = (bool)obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, obj);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AssetBundleManifest_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left == right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AssetBundleManifest_op_Inequality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left != right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -169,31 +167,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioSource_op_Implicit() {
-			UnityEngine.Object obj = (UnityEngine.Object)null;
+			UnityEngine.Object obj = null;
 			_ = (bool)obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, obj);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioSource_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left == right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioSource_op_Inequality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left != right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -201,31 +199,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioLowPassFilter_op_Implicit() {
-			UnityEngine.Object obj = (UnityEngine.Object)null;
+			UnityEngine.Object obj = null;
 			_ = (bool)obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, obj);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioLowPassFilter_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left == right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioLowPassFilter_op_Inequality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left != right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -233,31 +231,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioHighPassFilter_op_Implicit() {
-			UnityEngine.Object obj = (UnityEngine.Object)null;
+			UnityEngine.Object obj = null;
 			_ = (bool)obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, obj);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioHighPassFilter_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left == right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioHighPassFilter_op_Inequality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left != right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -265,31 +263,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioReverbFilter_op_Implicit() {
-			UnityEngine.Object obj = (UnityEngine.Object)null;
+			UnityEngine.Object obj = null;
 			_ = (bool)obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, obj);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioReverbFilter_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left == right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioReverbFilter_op_Inequality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left != right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -297,31 +295,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioClip_op_Implicit() {
-			UnityEngine.Object obj = (UnityEngine.Object)null;
+			UnityEngine.Object obj = null;
 			_ = (bool)obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, obj);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioClip_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left == right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioClip_op_Inequality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left != right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -329,31 +327,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioBehaviour_op_Implicit() {
-			UnityEngine.Object obj = (UnityEngine.Object)null;
+			UnityEngine.Object obj = null;
 			_ = (bool)obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, obj);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioBehaviour_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left == right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioBehaviour_op_Inequality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left != right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -361,31 +359,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioListener_op_Implicit() {
-			UnityEngine.Object obj = (UnityEngine.Object)null;
+			UnityEngine.Object obj = null;
 			_ = (bool)obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, obj);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioListener_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left == right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioListener_op_Inequality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left != right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -393,31 +391,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioReverbZone_op_Implicit() {
-			UnityEngine.Object obj = (UnityEngine.Object)null;
+			UnityEngine.Object obj = null;
 			_ = (bool)obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, obj);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioReverbZone_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left == right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioReverbZone_op_Inequality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left != right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -425,31 +423,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioDistortionFilter_op_Implicit() {
-			UnityEngine.Object obj = (UnityEngine.Object)null;
+			UnityEngine.Object obj = null;
 			_ = (bool)obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, obj);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioDistortionFilter_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left == right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioDistortionFilter_op_Inequality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left != right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -457,31 +455,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioEchoFilter_op_Implicit() {
-			UnityEngine.Object obj = (UnityEngine.Object)null;
+			UnityEngine.Object obj = null;
 			_ = (bool)obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, obj);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioEchoFilter_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left == right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioEchoFilter_op_Inequality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left != right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -489,31 +487,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioChorusFilter_op_Implicit() {
-			UnityEngine.Object obj = (UnityEngine.Object)null;
+			UnityEngine.Object obj = null;
 			_ = (bool)obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, obj);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioChorusFilter_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left == right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_AudioChorusFilter_op_Inequality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left != right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -522,31 +520,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_WebCamTexture_op_Implicit() {
-			UnityEngine.Object obj = (UnityEngine.Object)null;
+			UnityEngine.Object obj = null;
 			_ = (bool)obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, obj);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_WebCamTexture_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left == right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_WebCamTexture_op_Inequality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left != right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -554,31 +552,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Audio_AudioMixer_op_Implicit() {
-			UnityEngine.Object obj = (UnityEngine.Object)null;
+			UnityEngine.Object obj = null;
 			_ = (bool)obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, obj);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Audio_AudioMixer_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left == right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Audio_AudioMixer_op_Inequality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left != right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -586,31 +584,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Audio_AudioMixerGroup_op_Implicit() {
-			UnityEngine.Object obj = (UnityEngine.Object)null;
+			UnityEngine.Object obj = null;
 			_ = (bool)obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, obj);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Audio_AudioMixerGroup_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left == right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Audio_AudioMixerGroup_op_Inequality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left != right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -618,31 +616,31 @@ namespace Unity.VisualScripting.Generated.Aot {
 		/// </summary>
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Audio_AudioMixerSnapshot_op_Implicit() {
-			UnityEngine.Object obj = (UnityEngine.Object)null;
+			UnityEngine.Object obj = null;
 			_ = (bool)obj;
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, obj);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, obj);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Audio_AudioMixerSnapshot_op_Equality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left == right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[global::UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Audio_AudioMixerSnapshot_op_Inequality() {
-			UnityEngine.Object left = (UnityEngine.Object)null;
-			UnityEngine.Object right = (UnityEngine.Object)null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 			_ = left != right;
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			staticFunctionInvoker.Invoke((object[])null, left, right);
-			staticFunctionInvoker.Invoke((object[])null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, left, right);
+			staticFunctionInvoker.Invoke(null);
 		}
 	}
 }
