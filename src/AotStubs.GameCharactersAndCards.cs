@@ -24,9 +24,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object param0 = default;
             // Both operands are null. Their value does not matter, because the operator's result
             // is thrown away.
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             // The discard still emits a call to UnityEngine.Object's != operator, which is what
             // keeps it in the build. With both sides null it yields false.
             _ = param0 != param1;
@@ -47,7 +45,6 @@ namespace Unity.VisualScripting.Generated.Aot
             // conversion is reached through.
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             // UnityEngine.Object converts to bool as false for null and for destroyed objects, and
             // true otherwise. Here (bool)null gives false.
             _ = (System.Boolean)param0;
@@ -68,9 +65,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // nothing and keeps each stub self-contained.
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             // With both sides null this gives true, the reverse of the != stub.
             _ = param0 == param1;
             invoker.Invoke(null, param0, param1);
@@ -86,9 +81,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             // The != result is always the negation of ==, including for destroyed objects compared
             // with null.
             _ = param0 != param1;
@@ -104,7 +97,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             _ = (System.Boolean)param0;
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -118,9 +110,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 == param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -134,9 +124,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 != param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -150,7 +138,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             _ = (System.Boolean)param0;
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -164,9 +151,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 == param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -180,9 +165,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 != param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -196,7 +179,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             _ = (System.Boolean)param0;
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -210,9 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 == param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -226,9 +206,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 != param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -242,7 +220,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             _ = (System.Boolean)param0;
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -256,9 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 == param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -272,9 +247,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 != param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -289,7 +262,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             _ = (System.Boolean)param0;
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -303,9 +275,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 == param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -319,9 +289,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 != param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -335,7 +303,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             _ = (System.Boolean)param0;
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -349,9 +316,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 == param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -365,9 +330,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 != param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -381,7 +344,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             _ = (System.Boolean)param0;
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -395,9 +357,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 == param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -411,9 +371,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 != param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -427,7 +385,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             _ = (System.Boolean)param0;
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -441,9 +398,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 == param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -457,9 +412,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 != param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -473,7 +426,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             _ = (System.Boolean)param0;
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -487,9 +439,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 == param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -503,9 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 != param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -519,7 +467,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             _ = (System.Boolean)param0;
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -533,9 +480,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 == param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -549,9 +494,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 != param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -565,7 +508,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             _ = (System.Boolean)param0;
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -579,9 +521,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 == param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -595,9 +535,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 != param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -611,7 +549,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             _ = (System.Boolean)param0;
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -625,9 +562,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 == param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -641,9 +576,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 != param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -657,7 +590,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             _ = (System.Boolean)param0;
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -671,9 +603,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 == param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -687,9 +617,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 != param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -703,7 +631,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             _ = (System.Boolean)param0;
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -717,9 +644,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 == param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -733,9 +658,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 != param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -749,7 +672,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             _ = (System.Boolean)param0;
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -763,9 +685,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 == param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -779,9 +699,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 != param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -795,7 +713,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             _ = (System.Boolean)param0;
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -809,9 +726,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 == param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -825,9 +740,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 != param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
@@ -841,7 +754,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             _ = (System.Boolean)param0;
             invoker.Invoke(null, param0);
             invoker.Invoke(null);
@@ -855,9 +767,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             UnityEngine.Object param0 = default;
-            param0 = null;
             UnityEngine.Object param1 = default;
-            param1 = null;
             _ = param0 == param1;
             invoker.Invoke(null, param0, param1);
             invoker.Invoke(null);
