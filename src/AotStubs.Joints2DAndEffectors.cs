@@ -31,7 +31,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
             // Referencing the typed Invoke keeps that overload for this instantiation. The first
             // argument is the target, which is null because the operator is static.
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             // The single-argument form binds to the other Invoke overload, so that path is kept
             // for this instantiation too.
             inv0.Invoke(default);
@@ -46,7 +46,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // It needs its own stub, because keeping == does not keep it.
             var ret0 = arg0 != arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -66,7 +66,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default);
             // As with the comparison stubs, the bare form keeps the other Invoke overload, here
             // for the one-input instantiation.
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0);
+            inv0.Invoke(default, arg0);
             inv0.Invoke(default);
         }
 
@@ -77,7 +77,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 == arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -88,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 != arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -103,7 +103,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             var ret0 = (Boolean)arg0;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0);
+            inv0.Invoke(default, arg0);
             inv0.Invoke(default);
         }
 
@@ -114,7 +114,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 == arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -125,7 +125,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 != arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -135,7 +135,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             var ret0 = (Boolean)arg0;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0);
+            inv0.Invoke(default, arg0);
             inv0.Invoke(default);
         }
 
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 == arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -157,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 != arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -167,7 +167,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             var ret0 = (Boolean)arg0;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0);
+            inv0.Invoke(default, arg0);
             inv0.Invoke(default);
         }
 
@@ -178,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 == arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -189,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 != arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -199,7 +199,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             var ret0 = (Boolean)arg0;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0);
+            inv0.Invoke(default, arg0);
             inv0.Invoke(default);
         }
 
@@ -210,7 +210,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 == arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -221,7 +221,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 != arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -231,7 +231,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             var ret0 = (Boolean)arg0;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0);
+            inv0.Invoke(default, arg0);
             inv0.Invoke(default);
         }
 
@@ -242,7 +242,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 == arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -253,7 +253,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 != arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -263,7 +263,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             var ret0 = (Boolean)arg0;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0);
+            inv0.Invoke(default, arg0);
             inv0.Invoke(default);
         }
 
@@ -274,7 +274,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 == arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -285,7 +285,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 != arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -295,7 +295,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             var ret0 = (Boolean)arg0;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0);
+            inv0.Invoke(default, arg0);
             inv0.Invoke(default);
         }
 
@@ -306,7 +306,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 == arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -317,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 != arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -327,7 +327,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             var ret0 = (Boolean)arg0;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0);
+            inv0.Invoke(default, arg0);
             inv0.Invoke(default);
         }
 
@@ -338,7 +338,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 == arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -349,7 +349,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 != arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -364,7 +364,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             var ret0 = (Boolean)arg0;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0);
+            inv0.Invoke(default, arg0);
             inv0.Invoke(default);
         }
 
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 == arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 != arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -396,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             var ret0 = (Boolean)arg0;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0);
+            inv0.Invoke(default, arg0);
             inv0.Invoke(default);
         }
 
@@ -407,7 +407,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 == arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -418,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 != arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -428,7 +428,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             var ret0 = (Boolean)arg0;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0);
+            inv0.Invoke(default, arg0);
             inv0.Invoke(default);
         }
 
@@ -439,7 +439,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 == arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -450,7 +450,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 != arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -460,7 +460,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             var ret0 = (Boolean)arg0;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0);
+            inv0.Invoke(default, arg0);
             inv0.Invoke(default);
         }
 
@@ -471,7 +471,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 == arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -482,7 +482,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 != arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -492,7 +492,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             var ret0 = (Boolean)arg0;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0);
+            inv0.Invoke(default, arg0);
             inv0.Invoke(default);
         }
 
@@ -503,7 +503,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 == arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -514,7 +514,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 != arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -524,7 +524,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             var ret0 = (Boolean)arg0;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0);
+            inv0.Invoke(default, arg0);
             inv0.Invoke(default);
         }
 
@@ -535,7 +535,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 == arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -546,7 +546,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 != arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -556,7 +556,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             var ret0 = (Boolean)arg0;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0);
+            inv0.Invoke(default, arg0);
             inv0.Invoke(default);
         }
 
@@ -567,7 +567,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 == arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -578,7 +578,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 != arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -588,7 +588,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             var ret0 = (Boolean)arg0;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0);
+            inv0.Invoke(default, arg0);
             inv0.Invoke(default);
         }
 
@@ -599,7 +599,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 == arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -610,7 +610,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 != arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -625,7 +625,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             var ret0 = (Boolean)arg0;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0);
+            inv0.Invoke(default, arg0);
             inv0.Invoke(default);
         }
 
@@ -636,7 +636,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 == arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -647,7 +647,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             var ret0 = arg0 != arg1;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            inv0.Invoke(default, arg0, arg1);
             inv0.Invoke(default);
         }
 
@@ -661,7 +661,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             var ret0 = (Boolean)arg0;
             var inv0 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(default);
-            inv0.Invoke((object)default, (UnityEngine.Object)arg0);
+            inv0.Invoke(default, arg0);
             inv0.Invoke(default);
         }
     }
