@@ -12,7 +12,7 @@ namespace Example
 	public record PreservedStub(string Name, IReadOnlyList<string> Calls, IReadOnlyList<string> Constructs);
 
 	/// <summary>
-	/// Does the AOT build's part: reads the built AotStubs assembly and lists what each preserved
+	/// Reads the built AotStubs assembly as the AOT build does and lists what each preserved
 	/// stub keeps.
 	/// </summary>
 	public static class Program
